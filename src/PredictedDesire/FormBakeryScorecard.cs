@@ -40,7 +40,7 @@ namespace PredictedDesire
             //
             // FormBakeryScorecard
             //
-            this.ClientSize = new System.Drawing.Size(640, 240);
+            this.ClientSize = new System.Drawing.Size(720, 160);
             this.Controls.Add(this.tableValues);
             this.ResumeLayout(false);
         }

@@ -17,9 +17,9 @@ namespace PredictedDesire
     {
         MainForm main;
         internal ToolTip rowToolTip = new ToolTip();
-        internal List<NumericUpDown> inputBoxes = new List<NumericUpDown>();
-        internal List<Label> targetValueLabels = new List<Label>();
-        internal int period;
+        List<NumericUpDown> inputBoxes = new List<NumericUpDown>();
+        List<Label> targetValueLabels = new List<Label>();
+        int period;
         int selectedInput;
         bool filling;
 

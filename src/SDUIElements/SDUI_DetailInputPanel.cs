@@ -13,7 +13,7 @@ namespace SDUIElements
     public class SDUI_DetailInputPanel : System.Windows.Forms.UserControl
     {
         internal System.Windows.Forms.Label labelInput;
-        internal System.Windows.Forms.FlowLayoutPanel flowPeriods;
+        System.Windows.Forms.FlowLayoutPanel flowPeriods;
         internal List<NumericUpDown> valueBoxes = new List<NumericUpDown>();
         SDEngine engine;
         int input;
@@ -44,7 +44,8 @@ namespace SDUIElements
             for (int p = 0; p < model.periods.Count; p++)
             {
                 Label periodLabel = new Label();
-                periodLabel.AutoSize = true;
+                periodLabel.Size = new System.Drawing.Size(40, 24);
+                periodLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
                 periodLabel.Text = model.periods[p];
                 NumericUpDown box = SDUI_DetailInputPanel.newValueBox();
                 box.ValueChanged += new System.EventHandler(this.valueBox_ValueChanged);

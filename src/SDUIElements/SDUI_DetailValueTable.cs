@@ -19,13 +19,17 @@ namespace SDUIElements
         }
 
         /// <summary>
-        /// Fills the table anew from the engine's model.
+        /// Fills the table anew from the engine's model; a model with no periods leaves it empty.
         /// </summary>
         public void showModel(SDEngine engine)
         {
             SDModel model = engine.getModel();
             this.gridValues.Rows.Clear();
             this.gridValues.Columns.Clear();
+            if (model.periods.Count == 0)
+            {
+                return;
+            }
             this.gridValues.Columns.Add("name", "");
             foreach (string period in model.periods)
             {

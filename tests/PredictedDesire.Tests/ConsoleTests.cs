@@ -141,7 +141,7 @@ namespace PredictedDesire.Tests
                     Assert.Empty(main.inputValuePanel.Controls);
                     Assert.Empty(main.targetValuePanel.Controls);
                     Assert.Empty(main.detailInputPanel.valueBoxes);
-                    Assert.Equal(0, main.detailValueTable.gridValues.Rows.Count);
+                    Assert.Equal(0, main.detailValueTable.gridValues.Columns.Count);
                     Assert.Equal("", main.uiTime.labelPeriod.Text);
                 }
             }
