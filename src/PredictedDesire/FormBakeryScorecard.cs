@@ -1,9 +1,6 @@
-using System;
 using System.IO;
-using System.Windows.Forms;
 
 using SDCEngine;
-using SDUIElements;
 
 namespace PredictedDesire
 {

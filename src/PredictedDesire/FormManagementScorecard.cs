@@ -1,8 +1,6 @@
-using System;
 using System.Windows.Forms;
 
 using SDCEngine;
-using SDUIElements;
 
 namespace PredictedDesire
 {
