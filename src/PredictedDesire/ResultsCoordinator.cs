@@ -20,7 +20,6 @@ namespace PredictedDesire
         List<NumericUpDown> inputBoxes = new List<NumericUpDown>();
         List<Label> targetValueLabels = new List<Label>();
         int period;
-        int selectedInput;
         bool filling;
 
         public ResultsCoordinator(MainForm main)
@@ -39,7 +38,6 @@ namespace PredictedDesire
             SDEngine engine = this.main.GetEngine();
             SDModel model = engine.getModel();
             this.period = 0;
-            this.selectedInput = 0;
 
             this.main.inputValuePanel.Controls.Clear();
             this.inputBoxes.Clear();
@@ -70,7 +68,7 @@ namespace PredictedDesire
                 this.targetValueLabels.Add(value);
             }
 
-            this.main.detailInputPanel.showInput(engine, this.selectedInput);
+            this.main.detailInputPanel.showInput(engine, 0);
             this.main.uiTime.setPeriods(model.periods);
             this.refreshResults();
 
@@ -152,8 +150,7 @@ namespace PredictedDesire
         /// </summary>
         void inputBox_Enter(object x, EventArgs y)
         {
-            this.selectedInput = (int)((NumericUpDown)x).Tag;
-            this.main.detailInputPanel.showInput(this.main.GetEngine(), this.selectedInput);
+            this.main.detailInputPanel.showInput(this.main.GetEngine(), (int)((NumericUpDown)x).Tag);
         }
 
         void uiTime_PeriodChanged(object x, EventArgs y)

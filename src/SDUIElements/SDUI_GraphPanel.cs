@@ -52,8 +52,9 @@ namespace SDUIElements
                 high = Math.Max(high, model.targets[t].goal);
                 for (int p = 0; p < periods; p++)
                 {
-                    low = Math.Min(low, this.engine.getTargetValue(t, p));
-                    high = Math.Max(high, this.engine.getTargetValue(t, p));
+                    double value = this.engine.getTargetValue(t, p);
+                    low = Math.Min(low, value);
+                    high = Math.Max(high, value);
                 }
             }
             if (high == low)
