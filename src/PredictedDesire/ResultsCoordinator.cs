@@ -30,8 +30,8 @@ namespace PredictedDesire
         }
 
         /// <summary>
-        /// Rebuilds the whole console for the engine's model, on its first period and first input. It
-        /// performs the last two steps of the load's progress bar.
+        /// Rebuilds the whole console for the engine's model, on its first period and first input, and
+        /// disposes the old rows. It performs the last two steps of the load's progress bar.
         /// </summary>
         public void RefreshAll(ProgressBar progress_bar)
         {
@@ -39,7 +39,10 @@ namespace PredictedDesire
             SDModel model = engine.getModel();
             this.period = 0;
 
-            this.main.inputValuePanel.Controls.Clear();
+            while (this.main.inputValuePanel.Controls.Count > 0)
+            {
+                this.main.inputValuePanel.Controls[0].Dispose();
+            }
             this.inputBoxes.Clear();
             for (int i = 0; i < model.inputs.Count; i++)
             {
@@ -58,7 +61,10 @@ namespace PredictedDesire
 
             progress_bar?.PerformStep();
 
-            this.main.targetValuePanel.Controls.Clear();
+            while (this.main.targetValuePanel.Controls.Count > 0)
+            {
+                this.main.targetValuePanel.Controls[0].Dispose();
+            }
             this.targetValueLabels.Clear();
             for (int t = 0; t < model.targets.Count; t++)
             {

@@ -33,7 +33,12 @@ namespace SDUIElements
         {
             this.engine = engine;
             this.input = input;
-            this.flowPeriods.Controls.Clear();
+            // Disposing each old label and box frees its handles and takes it off the panel;
+            // Controls.Clear would only take it off.
+            while (this.flowPeriods.Controls.Count > 0)
+            {
+                this.flowPeriods.Controls[0].Dispose();
+            }
             this.valueBoxes.Clear();
             SDModel model = engine.getModel();
             this.labelInput.Text = input < model.inputs.Count ? model.inputs[input].name : "";

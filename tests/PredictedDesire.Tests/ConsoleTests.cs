@@ -74,7 +74,9 @@ namespace PredictedDesire.Tests
                 Assert.Equal(Color.LimeGreen, TargetValue(main, 0).ForeColor);
                 Assert.Equal("200", TableCell(main, 2, 1));
 
+                NumericUpDown priceBox = main.detailInputPanel.valueBoxes[0];
                 Ui.Raise(InputBox(main, 1), "OnEnter");
+                Assert.True(priceBox.IsDisposed);
                 Assert.Equal("Advertising", main.detailInputPanel.labelInput.Text);
                 main.detailInputPanel.valueBoxes[1].Value = 100m;
                 Assert.Equal(100, main.GetEngine().getModel().inputs[1].values[1]);
@@ -134,10 +136,12 @@ namespace PredictedDesire.Tests
                 using (MainForm main = Ui.ShowMain())
                 {
                     Ui.LoadModel(main, "Bakery");
+                    NumericUpDown bakeryBox = InputBox(main, 0);
                     Ui.Field<ToolStripMenuItem>(main, "loadMenuItem").PerformClick();
                     string message = Ui.MessageOf(() => Ui.LoadModel(main, "Broken"));
 
                     Assert.StartsWith("S40BrokenS41Broken", message);
+                    Assert.True(bakeryBox.IsDisposed);
                     Assert.Empty(main.inputValuePanel.Controls);
                     Assert.Empty(main.targetValuePanel.Controls);
                     Assert.Empty(main.detailInputPanel.valueBoxes);
