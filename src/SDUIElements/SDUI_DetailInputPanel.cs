@@ -75,15 +75,15 @@ namespace SDUIElements
         }
 
         /// <summary>
-        /// A box for an input value, wide enough in range and decimals for any model value.
+        /// A box for an input value, over the whole range of decimal, showing two decimals.
         /// </summary>
         internal static NumericUpDown newValueBox()
         {
             NumericUpDown box = new NumericUpDown();
             box.DecimalPlaces = 2;
             box.Increment = 0.1m;
-            box.Minimum = -1000000000m;
-            box.Maximum = 1000000000m;
+            box.Minimum = decimal.MinValue;
+            box.Maximum = decimal.MaxValue;
             box.Width = 90;
             return box;
         }

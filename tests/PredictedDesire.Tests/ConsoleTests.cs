@@ -127,6 +127,28 @@ namespace PredictedDesire.Tests
         }
 
         [Fact]
+        public void ValuesInTheBillionsLoadIntoTheBoxes()
+        {
+            string large = Path.Combine(Path.GetDirectoryName(typeof(FormLoadModel).Assembly.Location), "Models", "Large.csv");
+            File.WriteAllText(large, "periods,A,B\ninput,Revenue,2500000000,3000000000\ntarget,Profit,100000000,0.1\n");
+            try
+            {
+                using (MainForm main = Ui.ShowMain())
+                {
+                    Assert.Null(Ui.MessageOf(() => Ui.LoadModel(main, "Large")));
+
+                    Assert.Equal(2500000000m, InputBox(main, 0).Value);
+                    Assert.Equal(3000000000m, main.detailInputPanel.valueBoxes[1].Value);
+                    Assert.Equal("250000000", TargetValue(main, 0).Text);
+                }
+            }
+            finally
+            {
+                File.Delete(large);
+            }
+        }
+
+        [Fact]
         public void BadModelFileIsReportedAndLeavesTheConsoleEmpty()
         {
             string bad = Path.Combine(Path.GetDirectoryName(typeof(FormLoadModel).Assembly.Location), "Models", "Broken.csv");
