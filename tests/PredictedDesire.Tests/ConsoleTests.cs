@@ -126,55 +126,58 @@ namespace PredictedDesire.Tests
             }
         }
 
-        [Fact]
-        public void ValuesInTheBillionsLoadIntoTheBoxes()
+        /// <summary>
+        /// Puts a model file of that label and text in Models, runs the action on a main window,
+        /// then deletes the file.
+        /// </summary>
+        static void WithModelFile(string label, string text, System.Action<MainForm> action)
         {
-            string large = Path.Combine(Path.GetDirectoryName(typeof(FormLoadModel).Assembly.Location), "Models", "Large.csv");
-            File.WriteAllText(large, "periods,A,B\ninput,Revenue,2500000000,3000000000\ntarget,Profit,100000000,0.1\n");
+            string file = Path.Combine(Path.GetDirectoryName(typeof(FormLoadModel).Assembly.Location), "Models", label + ".csv");
+            File.WriteAllText(file, text);
             try
             {
                 using (MainForm main = Ui.ShowMain())
                 {
-                    Assert.Null(Ui.MessageOf(() => Ui.LoadModel(main, "Large")));
-
-                    Assert.Equal(2500000000m, InputBox(main, 0).Value);
-                    Assert.Equal(3000000000m, main.detailInputPanel.valueBoxes[1].Value);
-                    Assert.Equal("250000000", TargetValue(main, 0).Text);
+                    action(main);
                 }
             }
             finally
             {
-                File.Delete(large);
+                File.Delete(file);
             }
+        }
+
+        [Fact]
+        public void ValuesInTheBillionsLoadIntoTheBoxes()
+        {
+            WithModelFile("Large", "periods,A,B\ninput,Revenue,2500000000,3000000000\ntarget,Profit,100000000,0.1\n", main =>
+            {
+                Assert.Null(Ui.MessageOf(() => Ui.LoadModel(main, "Large")));
+
+                Assert.Equal(2500000000m, InputBox(main, 0).Value);
+                Assert.Equal(3000000000m, main.detailInputPanel.valueBoxes[1].Value);
+                Assert.Equal("250000000", TargetValue(main, 0).Text);
+            });
         }
 
         [Fact]
         public void BadModelFileIsReportedAndLeavesTheConsoleEmpty()
         {
-            string bad = Path.Combine(Path.GetDirectoryName(typeof(FormLoadModel).Assembly.Location), "Models", "Broken.csv");
-            File.WriteAllText(bad, "title,Broken\nperiods,A\nbogus,1\n");
-            try
+            WithModelFile("Broken", "title,Broken\nperiods,A\nbogus,1\n", main =>
             {
-                using (MainForm main = Ui.ShowMain())
-                {
-                    Ui.LoadModel(main, "Bakery");
-                    NumericUpDown bakeryBox = InputBox(main, 0);
-                    Ui.Field<ToolStripMenuItem>(main, "loadMenuItem").PerformClick();
-                    string message = Ui.MessageOf(() => Ui.LoadModel(main, "Broken"));
+                Ui.LoadModel(main, "Bakery");
+                NumericUpDown bakeryBox = InputBox(main, 0);
+                Ui.Field<ToolStripMenuItem>(main, "loadMenuItem").PerformClick();
+                string message = Ui.MessageOf(() => Ui.LoadModel(main, "Broken"));
 
-                    Assert.StartsWith("S40BrokenS41Broken", message);
-                    Assert.True(bakeryBox.IsDisposed);
-                    Assert.Empty(main.inputValuePanel.Controls);
-                    Assert.Empty(main.targetValuePanel.Controls);
-                    Assert.Empty(main.detailInputPanel.valueBoxes);
-                    Assert.Equal(0, main.detailValueTable.gridValues.Columns.Count);
-                    Assert.Equal("", main.uiTime.labelPeriod.Text);
-                }
-            }
-            finally
-            {
-                File.Delete(bad);
-            }
+                Assert.StartsWith("S40BrokenS41Broken", message);
+                Assert.True(bakeryBox.IsDisposed);
+                Assert.Empty(main.inputValuePanel.Controls);
+                Assert.Empty(main.targetValuePanel.Controls);
+                Assert.Empty(main.detailInputPanel.valueBoxes);
+                Assert.Empty(main.detailValueTable.gridValues.Columns);
+                Assert.Equal("", main.uiTime.labelPeriod.Text);
+            });
         }
     }
 }
