@@ -291,7 +291,7 @@ namespace PredictedDesire
         void bakeryLeft_MouseEnter(object x, EventArgs y)
         {
             this.Cursor = Cursors.Hand;
-            pictureBoxBakeryLeft.Image = ImageResources.TangoImage();
+            pictureBoxBakeryLeft.Image = ImageResources.BakeryLeftImage();
             MessageShow( pictureBoxBakeryLeft, StringTable.GetString46(), StringTable.GetString47() );
         }
 
@@ -303,7 +303,7 @@ namespace PredictedDesire
         void bakeryRight_MouseEnter(object x, EventArgs y)
         {
             this.Cursor = Cursors.Hand;
-            pictureBoxBakeryRight.Image = ImageResources.RomeoImage();
+            pictureBoxBakeryRight.Image = ImageResources.BakeryRightImage();
             MessageShow( pictureBoxBakeryRight, StringTable.GetString48(), StringTable.GetString49() );
 
         }
@@ -339,13 +339,13 @@ namespace PredictedDesire
         void ui_main_md_MouseEnter(object x, EventArgs y)
         {
             this.Cursor = Cursors.Hand;
-            pictureBox_fentelios.Image = ImageResources.QuebecImage();
+            pictureBox_fentelios.Image = ImageResources.FenteliosHoverImage();
             MessageShow( pictureBox_fentelios, StringTable.GetString50( ), StringTable.GetString51( ) );
         }
 
         void ui_main_md_MouseLeave(object x, EventArgs y)
         {
-            pictureBox_fentelios.Image = ImageResources.MikeImage();
+            pictureBox_fentelios.Image = ImageResources.FenteliosLeaveImage();
             this.Cursor = Cursors.Default;
         }
 
@@ -362,13 +362,13 @@ namespace PredictedDesire
         void ui_d_idea_MouseEnter(object x, EventArgs y)
         {
             this.Cursor = Cursors.Hand;
-            pictureBoxDynamicIdea.Image = ImageResources.EchoImage();
+            pictureBoxDynamicIdea.Image = ImageResources.DynamicIdeaImage();
             MessageShow( pictureBoxDynamicIdea, StringTable.GetString53() , StringTable.GetString54() );
        }
 
         void ui_d_idea_MouseLeave(object x, EventArgs y)
         {
-            pictureBoxDynamicIdea.Image = ImageResources.EchoImage();
+            pictureBoxDynamicIdea.Image = ImageResources.DynamicIdeaImage();
             this.Cursor = Cursors.Default;
         }
         
@@ -384,14 +384,14 @@ namespace PredictedDesire
         void ui_d_qs_MouseEnter(object x, EventArgs y)
         {
             this.Cursor = Cursors.Hand;
-            pictureBoxDynamicQS.Image = ImageResources.JulietImage();
+            pictureBoxDynamicQS.Image = ImageResources.DynamicQSImage();
             MessageShow( pictureBoxDynamicQS  , StringTable.GetString56() , StringTable.GetString57() );
         }
 
         void ui_d_qs_MouseLeave(object x, EventArgs y)
         {
             this.Cursor = Cursors.Default;
-            pictureBoxDynamicQS.Image = ImageResources.JulietImage();
+            pictureBoxDynamicQS.Image = ImageResources.DynamicQSImage();
         }
         
         /// <summary>
@@ -1111,7 +1111,7 @@ namespace PredictedDesire
             // pictureBoxDynamicQS
             // 
             this.pictureBoxDynamicQS.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.pictureBoxDynamicQS.Image = ImageResources.JulietImage();
+            this.pictureBoxDynamicQS.Image = ImageResources.DynamicQSImage();
             this.pictureBoxDynamicQS.Location = new System.Drawing.Point(1040, 32);
             this.pictureBoxDynamicQS.MinimumSize = new System.Drawing.Size(48, 48);
             this.pictureBoxDynamicQS.Name = StringTable.GetString157();
@@ -1150,7 +1150,7 @@ namespace PredictedDesire
             // pictureBoxDynamicIdea
             // 
             this.pictureBoxDynamicIdea.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.pictureBoxDynamicIdea.Image = ImageResources.EchoImage();
+            this.pictureBoxDynamicIdea.Image = ImageResources.DynamicIdeaImage();
             this.pictureBoxDynamicIdea.Location = new System.Drawing.Point(986, 32);
             this.pictureBoxDynamicIdea.MinimumSize = new System.Drawing.Size(48, 48);
             this.pictureBoxDynamicIdea.Name = StringTable.GetString161();
@@ -1164,7 +1164,7 @@ namespace PredictedDesire
             // 
             // pictureBox_fentelios
             // 
-            this.pictureBox_fentelios.Image = ImageResources.PapaImage();
+            this.pictureBox_fentelios.Image = ImageResources.FenteliosImage();
             this.pictureBox_fentelios.Location = new System.Drawing.Point(184, 32);
             this.pictureBox_fentelios.MinimumSize = new System.Drawing.Size(48, 48);
             this.pictureBox_fentelios.Name = StringTable.GetString162();
@@ -1180,7 +1180,7 @@ namespace PredictedDesire
             // 
             this.pictureBoxBakeryLeft.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left)));
-            this.pictureBoxBakeryLeft.Image = ImageResources.TangoImage();
+            this.pictureBoxBakeryLeft.Image = ImageResources.BakeryLeftImage();
             this.pictureBoxBakeryLeft.Location = new System.Drawing.Point(0, 0);
             this.pictureBoxBakeryLeft.Name = StringTable.GetString163();
             this.pictureBoxBakeryLeft.Size = new System.Drawing.Size(136, 104);
@@ -1195,7 +1195,7 @@ namespace PredictedDesire
             // 
             this.pictureBoxBakeryRight.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.pictureBoxBakeryRight.Image = ImageResources.RomeoImage();
+            this.pictureBoxBakeryRight.Image = ImageResources.BakeryRightImage();
             this.pictureBoxBakeryRight.Location = new System.Drawing.Point(1120, 0);
             this.pictureBoxBakeryRight.Name = StringTable.GetString164();
             this.pictureBoxBakeryRight.Size = new System.Drawing.Size(136, 104);
@@ -1208,7 +1208,7 @@ namespace PredictedDesire
             // 
             // panelBanner
             // 
-            this.panelBanner.BackgroundImage = ImageResources.SierraImage();
+            this.panelBanner.BackgroundImage = ImageResources.BannerImage();
             this.panelBanner.Location = new System.Drawing.Point(143, 0);
             this.panelBanner.Name = StringTable.GetString165();
             this.panelBanner.Size = new System.Drawing.Size(970, 104);

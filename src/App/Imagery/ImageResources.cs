@@ -110,7 +110,7 @@ namespace App.Imagery {
         /// <summary>
         ///   Ищет локализованный ресурс типа System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap EchoImage() {
+        internal static System.Drawing.Bitmap DynamicIdeaImage() {
             object obj = global::App.Imagery.ImageResources.ResourceManager.GetObject(Localization.StringTable.GetString208(), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
@@ -153,7 +153,7 @@ namespace App.Imagery {
         /// <summary>
         ///   Ищет локализованный ресурс типа System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap JulietImage() {
+        internal static System.Drawing.Bitmap DynamicQSImage() {
             object obj = global::App.Imagery.ImageResources.ResourceManager.GetObject(Localization.StringTable.GetString213(), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
@@ -177,7 +177,7 @@ namespace App.Imagery {
         /// <summary>
         ///   Ищет локализованный ресурс типа System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap MikeImage() {
+        internal static System.Drawing.Bitmap FenteliosLeaveImage() {
             object obj = global::App.Imagery.ImageResources.ResourceManager.GetObject(Localization.StringTable.GetString216(), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
@@ -201,7 +201,7 @@ namespace App.Imagery {
         /// <summary>
         ///   Ищет локализованный ресурс типа System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap PapaImage() {
+        internal static System.Drawing.Bitmap FenteliosImage() {
             object obj = global::App.Imagery.ImageResources.ResourceManager.GetObject(Localization.StringTable.GetString219(), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
@@ -209,7 +209,7 @@ namespace App.Imagery {
         /// <summary>
         ///   Ищет локализованный ресурс типа System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap QuebecImage() {
+        internal static System.Drawing.Bitmap FenteliosHoverImage() {
             object obj = global::App.Imagery.ImageResources.ResourceManager.GetObject(Localization.StringTable.GetString220(), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
@@ -217,7 +217,7 @@ namespace App.Imagery {
         /// <summary>
         ///   Ищет локализованный ресурс типа System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap RomeoImage() {
+        internal static System.Drawing.Bitmap BakeryRightImage() {
             object obj = global::App.Imagery.ImageResources.ResourceManager.GetObject(Localization.StringTable.GetString221(), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
@@ -225,7 +225,7 @@ namespace App.Imagery {
         /// <summary>
         ///   Ищет локализованный ресурс типа System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap SierraImage() {
+        internal static System.Drawing.Bitmap BannerImage() {
             object obj = global::App.Imagery.ImageResources.ResourceManager.GetObject(Localization.StringTable.GetString222(), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
@@ -233,7 +233,7 @@ namespace App.Imagery {
         /// <summary>
         ///   Ищет локализованный ресурс типа System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap TangoImage() {
+        internal static System.Drawing.Bitmap BakeryLeftImage() {
             object obj = global::App.Imagery.ImageResources.ResourceManager.GetObject(Localization.StringTable.GetString223(), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
