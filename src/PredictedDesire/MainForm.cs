@@ -135,10 +135,10 @@ namespace PredictedDesire
             
             this.Cursor = Cursors.WaitCursor;
 
-            //.Create the SDC Engine
+            // Create the SDC Engine
             this.sdc_engine = new SDEngine();
 
-            //.Create the UI Methods Object
+            // Create the UI Methods Object
             this.ui_main_methods = new ResultsCoordinator( this );
 
              // MessageShow checks this flag. Until it is true, hovering over the header pictures
@@ -204,22 +204,22 @@ namespace PredictedDesire
             // remaining steps and shows only the exception message under the caption.
             try
             {
-                // T2.9 Build the data model
+                // Build the data model
                 if ( sdc_model.buildInputTargets( sdc_label) )
                 {
                     progress_bar?.PerformStep();
 
-                    // T2.10 Load the data into the SC Decision Engine
+                    // Load the data into the SC Decision Engine
                     sdc_engine.loadModel( sdc_model );
 
                     progress_bar?.PerformStep();
 
-                    // T2.11 Build the user interface
+                    // Build the user interface
                     this.ui_main_methods.RefreshAll( progress_bar );
 
                     progress_bar?.PerformStep();
 
-                    // T2.12 Show the Scorecard analytics console
+                    // Show the Scorecard analytics console
                     this.groupBox_dynamicIdeasScorecard.Visible = true;
                 }
                 else
