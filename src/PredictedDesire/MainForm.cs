@@ -233,9 +233,9 @@ namespace PredictedDesire
                     uiLoadSDCModelS( new SDCEngine.SDModel(), progress_bar, sdc_label );
                 }
             }
-            catch (Exception e_001)
+            catch (Exception e)
             {
-                MessageBox.Show( e_001.Message, StringTable.GetString45()  );
+                MessageBox.Show( e.Message, StringTable.GetString45()  );
             }
             
             this.Cursor = Cursors.Default;
@@ -355,8 +355,7 @@ namespace PredictedDesire
         /// </summary>
         void ui_web0_Click(object x, EventArgs y)
         {
-            string url = StringTable.GetString52( );
-            OpenUrl( url );
+            OpenUrl( StringTable.GetString52( ) );
         }
         
         void ui_d_idea_MouseEnter(object x, EventArgs y)
@@ -377,8 +376,7 @@ namespace PredictedDesire
         /// </summary>
         void ui_web1_Click(object x, EventArgs y)
         {
-            string url = StringTable.GetString55();
-            OpenUrl( url );
+            OpenUrl( StringTable.GetString55() );
         }
 
         void ui_d_qs_MouseEnter(object x, EventArgs y)
@@ -408,38 +406,32 @@ namespace PredictedDesire
         /// </summary>
         void ui_web2_Click(object x, EventArgs y)
         {
-            string url = StringTable.GetString58();
-            OpenUrl( url );
+            OpenUrl( StringTable.GetString58() );
         }
 
         void resourcesItem1_Click(object x, EventArgs y)
         {
-            string url = StringTable.GetString59();
-            OpenUrl( url );
+            OpenUrl( StringTable.GetString59() );
         }
 
         void linksItem2_Click(object x, EventArgs y)
         {
-            string url = StringTable.GetString60();
-            OpenUrl( url );
+            OpenUrl( StringTable.GetString60() );
         }
 
         void linksItem3_Click(object x, EventArgs y)
         {
-            string url = StringTable.GetString61();
-            OpenUrl( url );
+            OpenUrl( StringTable.GetString61() );
         }
 
         void linksItem1_Click(object x, EventArgs y)
         {
-            string url = StringTable.GetString52();
-            OpenUrl( url );
+            OpenUrl( StringTable.GetString52() );
         }
 
         void linksItem4_Click(object x, EventArgs y)
         {
-            string url = StringTable.GetString62();
-            OpenUrl( url );
+            OpenUrl( StringTable.GetString62() );
         }
 
         /// <summary>
@@ -448,8 +440,7 @@ namespace PredictedDesire
         /// </summary>
         private void debugToolStripMenuItem_Click(object x, EventArgs y)
         {
-            bool ariState = viewDebug_Menu.Checked;
-            this.ui_main_methods.SetToolTips( ariState );
+            this.ui_main_methods.SetToolTips( viewDebug_Menu.Checked );
         }
         
         
